@@ -1,0 +1,5 @@
+using UnityEngine;
+
+// The character selection screen; RewardedScene only holds it.
+public class CharSelection : MonoBehaviour {
+}
