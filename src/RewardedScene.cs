@@ -41,7 +41,6 @@ public UICharSelectionPortrait charselectedunlock;
 	
 	public void showreward()
 	{
-		Debug.Break();
 		AdinCube.Rewarded.Show();
 		// The offer is hidden as soon as the ad is requested; the unlock waits for OnAdCompleted.
 		rewardcan.SetActive(false);

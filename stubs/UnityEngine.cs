@@ -209,11 +209,6 @@ namespace UnityEngine
 		}
 	}
 
-	public static class Debug
-	{
-		public static void Break() { } // pauses only the editor
-	}
-
 	public class WaitForSeconds
 	{
 		public WaitForSeconds(float seconds) { }
